@@ -1,0 +1,7 @@
+namespace Pridelio.ActivationTool.Core.Offline.Base
+{
+	internal interface IOfflineProcess
+	{
+		void Run(OfflineFlowData context);
+	}
+}
